@@ -36,15 +36,15 @@ namespace WpfApplication63
             grid.Columns.Add(CompanyNameColumn);
 
             //ImageColumn
-            GridViewImageColumn Column2 = new GridViewImageColumn();
-            Column2.Header = "Image";
-            Column2.DataMemberBinding = new Binding("Property4");
-            Column2.ImageHeight = 100;
-            Column2.ImageWidth = 100;
+            GridViewImageColumn ImageColumn = new GridViewImageColumn();
+            ImageColumn.Header = "Image";
+            ImageColumn.DataMemberBinding = new Binding("Property4");
+            ImageColumn.ImageHeight = 100;
+            ImageColumn.ImageWidth = 100;
             // Fill stretches every image to exactly 100 by 100, ignoring its aspect ratio.
-            Column2.ImageStretch = Stretch.Fill;
+            ImageColumn.ImageStretch = Stretch.Fill;
             // Columns show in the order added, so Property4 comes before Property3.
-            grid.Columns.Add(Column2);
+            grid.Columns.Add(ImageColumn);
             //CheckBoxColumn
             GridViewCheckBoxColumn Column1 = new GridViewCheckBoxColumn();
             Column1.Header = "Bool?";
